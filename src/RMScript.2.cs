@@ -149,7 +149,7 @@ public partial class RMScript : RandomMap
 		UtilsCA_MakeCampAtLoc(this.m_EastEnem, (string)null, "Gr_Arc_Toxotai", 420f, 23f, cBalanced, cSpawnerClass, RandomMap.XMetersToFraction(347f), RandomMap.ZMetersToFraction(48f), "East_Archery_3_ISDEAD", 5);
 		UtilsCA_MakeCampAtLoc(this.m_EastEnem, (string)null, "Gr_Arc_Toxotai", 720f, 25f, cBalanced, cSpawnerClass, RandomMap.XMetersToFraction(352f), RandomMap.ZMetersToFraction(59f), "East_Archery_4_ISDEAD", 9);
 		UtilsCA_MakeCampAtLoc(this.m_EastEnem, (string)null, "Gr_Arc_Gastrophes", 600f, 17f, cBalanced, cSpawnerClass, RandomMap.XMetersToFraction(323f), RandomMap.ZMetersToFraction(49f), "East_Archery_1_ISDEAD", 4);
-		UtilsCA_MakeCampAtLoc(this.m_EastEnem, (string)null, "Gr_Arc_Gastrophes", 780f, 21f, cBalanced, cSpawnerClass, RandomMap.XMetersToFraction(338f), RandomMap.ZMetersToFraction(41f), "East_Archery_3_ISDEAD", 6);
+		UtilsCA_MakeCampAtLoc(this.m_EastEnem, (string)null, "Gr_Arc_Gastrophes", 780f, 21f, cBalanced, cSpawnerClass, RandomMap.XMetersToFraction(347f), RandomMap.ZMetersToFraction(48f), "East_Archery_3_ISDEAD", 6);
 		UtilsCA_MakeCampAtLoc(this.m_EastEnem, (string)null, "Gr_Arc_Gastrophes", 1020f, 26f, cBalanced, cSpawnerClass, RandomMap.XMetersToFraction(352f), RandomMap.ZMetersToFraction(59f), "East_Archery_4_ISDEAD", 9);
 		UtilsCA_MakeCampAtLoc(this.m_EastEnem, (string)null, "Gr_Cav_Podromos", 540f, 18f, cBalanced, cSpawnerClass, RandomMap.XMetersToFraction(261f), RandomMap.ZMetersToFraction(83f), "East_Stables_1_ISDEAD", 3);
 		UtilsCA_MakeCampAtLoc(this.m_EastEnem, (string)null, "Gr_Cav_Podromos", 900f, 21f, cBalanced, cSpawnerClass, RandomMap.XMetersToFraction(262f), RandomMap.ZMetersToFraction(90f), "East_Stables_2_ISDEAD", 5);
