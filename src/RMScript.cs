@@ -17,6 +17,7 @@ public partial class RMScript : RandomMap
 		int num3 = -1;
 		int trigger = -1;
 		int num4 = -1;
+		int trigger2 = -1;
 		// A nPredefinedArmyID of -1 makes a new army; otherwise several camps can feed one army.
 		int num5 = nPredefinedArmyID;
 		if (num5 == -1)
@@ -51,12 +52,12 @@ public partial class RMScript : RandomMap
 			{
 				// Repeating trigger that sends the deploy army to the target every 19, so units
 				// that stop short are moved on again.
-				CreateTrigger(str + m_CurrentCampIndex + "_TRIGGER_LOOP", false, false, true);
+				trigger2 = CreateTrigger(str + m_CurrentCampIndex + "_TRIGGER_LOOP", false, false, true);
 				TriggerCondition_Timer(19f);
 				TriggerEffect_ArmyMove(playerID, num5, strTargetLoc, "true");
 			}
 			num3 = CreateTrigger(str + m_CurrentCampIndex + "_TRIGGER_MOVE", false, false);
-			TriggerEffect_ArmyMove(playerID, num5, strTargetLoc, "true");
+			TriggerEffect_ArmyMove(playerID, num5, strTargetLoc, "true", trigger2);
 		}
 		trigger = CreateTrigger(str + m_CurrentCampIndex + "_TRIGGER_SPAWN", true, false, true);
 		TriggerCondition_Timer(nSpawnInterval);
@@ -68,9 +69,8 @@ public partial class RMScript : RandomMap
 		}
 		if (MaintainCount > 0)
 		{
-			// With "<=", a camp that has MaintainCount 5 still deploys at 5 units and so can reach
-			// 6.
-			TriggerCondition_PlayerUnitCount(playerID, strDeployUnit, "<=", MaintainCount);
+			// With "<", MaintainCount 5 stops deploying once the player has 5 of the unit.
+			TriggerCondition_PlayerUnitCount(playerID, strDeployUnit, "<", MaintainCount);
 		}
 		if (!string.IsNullOrEmpty(strReqQuestVar))
 		{
