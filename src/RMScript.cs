@@ -78,7 +78,7 @@ public partial class RMScript : RandomMap
 		}
 		// Deploys stop at a population of 180 or more, and for good once ATTACK_COMPLETE is
 		// nonzero.
-		TriggerCondition_PlayerPopulation(playerID, "<", 180);
+		TriggerCondition_PlayerPopulation(playerID, "<", m_MaxPopAllowed);
 		TriggerCondition_QuestVarCheck("ATTACK_COMPLETE", "==", 0);
 		TriggerEffect_ArmyDeploy(playerID, num5, strDeployUnit, text, 1, value);
 		// Each deploy fires the move trigger, so the new unit also marches to strTargetLoc.
@@ -180,7 +180,7 @@ public partial class RMScript : RandomMap
 		{
 			TriggerCondition_QuestVarCheck(strReqQuestVar, "==", 0);
 		}
-		TriggerCondition_PlayerPopulation(playerID, "<", 180);
+		TriggerCondition_PlayerPopulation(playerID, "<", m_MaxPopAllowed);
 		TriggerCondition_QuestVarCheck("ATTACK_COMPLETE", "==", 0);
 		TriggerEffect_ArmyDeploy(playerID, num5, strDeployUnit, text, 1, value);
 		if (trigger2 > -1)
