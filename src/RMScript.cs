@@ -9,42 +9,41 @@ public partial class RMScript : RandomMap
 			// Places nothing and leaves m_CurrentCampIndex unchanged.
 			return -1;
 		}
-		float num = 0f;
-		float num2 = 0f;
-		string str = "UtilsCA_CAMPA_";
-		string value = "true";
-		string text = null;
-		int num3 = -1;
-		int trigger = -1;
-		int num4 = -1;
-		int trigger2 = -1;
+		float spawnX = 0f;
+		float spawnZ = 0f;
+		string prefix = "UtilsCA_CAMPA_";
+		string spawnLoc = null;
+		int moveTrigger = -1;
+		int spawnTrigger = -1;
+		int spawnArmy = -1;
+		int loopTrigger = -1;
 		// A nPredefinedArmyID of -1 makes a new army; otherwise several camps can feed one army.
-		int num5 = nPredefinedArmyID;
-		if (num5 == -1)
+		int deployArmy = nPredefinedArmyID;
+		if (deployArmy == -1)
 		{
-			num5 = RandomMap.CreateArmy(playerID, str + m_CurrentCampIndex + "_ARMY_DEPLOY");
+			deployArmy = RandomMap.CreateArmy(playerID, prefix + m_CurrentCampIndex + "_ARMY_DEPLOY");
 		}
-		ObjectDef objectDef = new ObjectDef(str + m_CurrentCampIndex + "_FACTORY");
+		ObjectDef objectDef = new ObjectDef(prefix + m_CurrentCampIndex + "_FACTORY");
 		objectDef.AddItem(strFactoryUnit, 1, 0f);
 		objectDef.AddToClass(cSpawnerClass);
 		if (nEdgeDist > 0f)
 		{
-			Constraint constraint = new EdgeDistanceConstraint(str + m_CurrentCampIndex + "_EDGE", spawnArea, nEdgeDist);
+			Constraint constraint = new EdgeDistanceConstraint(prefix + m_CurrentCampIndex + "_EDGE", spawnArea, nEdgeDist);
 			objectDef.AddConstraint(constraint);
 		}
 		if (nClassDist > 0f)
 		{
-			Constraint constraint = new ClassDistanceConstraint(str + m_CurrentCampIndex + "_CLASS", cSpawnerClass, nClassDist);
+			Constraint constraint = new ClassDistanceConstraint(prefix + m_CurrentCampIndex + "_CLASS", cSpawnerClass, nClassDist);
 			objectDef.AddConstraint(constraint);
 		}
 		objectDef.PlaceInArea(playerID, spawnArea, 1);
-		RandomMap.GetUnitPosition(objectDef.GetUnitPlacedOfPlayer(playerID), out num, out num2);
-		text = RandomMap.GetTriggerLocationString(num, num2);
-		num4 = RandomMap.CreateArmy(playerID, str + m_CurrentCampIndex + "_ARMY_SPAWN");
-		RandomMap.AddUnitsToArmy(playerID, num4, objectDef.mID);
+		RandomMap.GetUnitPosition(objectDef.GetUnitPlacedOfPlayer(playerID), out spawnX, out spawnZ);
+		spawnLoc = RandomMap.GetTriggerLocationString(spawnX, spawnZ);
+		spawnArmy = RandomMap.CreateArmy(playerID, prefix + m_CurrentCampIndex + "_ARMY_SPAWN");
+		RandomMap.AddUnitsToArmy(playerID, spawnArmy, objectDef.mID);
 		if (!string.IsNullOrEmpty(strCampGrouping))
 		{
-			UtilsAH_AddGrouping(playerID, strCampGrouping, num + offsetX, num2 + offsetZ, str, m_CurrentCampIndex, bRotate);
+			UtilsAH_AddGrouping(playerID, strCampGrouping, spawnX + offsetX, spawnZ + offsetZ, prefix, m_CurrentCampIndex, bRotate);
 		}
 		if (!string.IsNullOrEmpty(strTargetLoc))
 		{
@@ -52,20 +51,20 @@ public partial class RMScript : RandomMap
 			{
 				// Repeating trigger that sends the deploy army to the target every 19, so units
 				// that stop short are moved on again.
-				trigger2 = CreateTrigger(str + m_CurrentCampIndex + "_TRIGGER_LOOP", false, false, true);
+				loopTrigger = CreateTrigger(prefix + m_CurrentCampIndex + "_TRIGGER_LOOP", false, false, true);
 				TriggerCondition_Timer(19f);
-				TriggerEffect_ArmyMove(playerID, num5, strTargetLoc, "true");
+				TriggerEffect_ArmyMove(playerID, deployArmy, strTargetLoc, "true");
 			}
-			num3 = CreateTrigger(str + m_CurrentCampIndex + "_TRIGGER_MOVE", false, false);
-			TriggerEffect_ArmyMove(playerID, num5, strTargetLoc, "true", trigger2);
+			moveTrigger = CreateTrigger(prefix + m_CurrentCampIndex + "_TRIGGER_MOVE", false, false);
+			TriggerEffect_ArmyMove(playerID, deployArmy, strTargetLoc, "true", loopTrigger);
 		}
-		trigger = CreateTrigger(str + m_CurrentCampIndex + "_TRIGGER_SPAWN", true, false, true);
+		spawnTrigger = CreateTrigger(prefix + m_CurrentCampIndex + "_TRIGGER_SPAWN", true, false, true);
 		TriggerCondition_Timer(nSpawnInterval);
-		if (num4 > -1)
+		if (spawnArmy > -1)
 		{
 			// Spawning only fires while the factory army is within 10 of the spot where the
 			// factory was placed.
-			TriggerCondition_ArmyDistanceToPoint(playerID, num4, text, "<", 10f);
+			TriggerCondition_ArmyDistanceToPoint(playerID, spawnArmy, spawnLoc, "<", 10f);
 		}
 		if (MaintainCount > 0)
 		{
@@ -80,46 +79,45 @@ public partial class RMScript : RandomMap
 		// nonzero.
 		TriggerCondition_PlayerPopulation(playerID, "<", m_MaxPopAllowed);
 		TriggerCondition_QuestVarCheck("ATTACK_COMPLETE", "==", 0);
-		TriggerEffect_ArmyDeploy(playerID, num5, strDeployUnit, text, 1, value);
+		TriggerEffect_ArmyDeploy(playerID, deployArmy, strDeployUnit, spawnLoc, 1, "true");
 		// Each deploy fires the move trigger, so the new unit also marches to strTargetLoc.
-		if (num3 > -1)
+		if (moveTrigger > -1)
 		{
-			TriggerEffect_FireEvent(num3);
+			TriggerEffect_FireEvent(moveTrigger);
 		}
 		if (nStartDelay > 0f)
 		{
 			// Called before the start trigger exists, so it leaves the spawn trigger inactive; the
 			// start timer then fires it once nStartDelay has passed.
 			RandomMap.SetTriggerActive(false);
-			CreateTrigger(str + m_CurrentCampIndex + "_TRIGGER_START", true, false);
+			CreateTrigger(prefix + m_CurrentCampIndex + "_TRIGGER_START", true, false);
 			TriggerCondition_Timer(nStartDelay);
-			TriggerEffect_FireEvent(trigger);
+			TriggerEffect_FireEvent(spawnTrigger);
 		}
 		// Every name above includes this index, so each call gets its own set of triggers and
 		// armies.
 		m_CurrentCampIndex++;
-		return trigger;
+		return spawnTrigger;
 	}
 
 	private int Core_MakeCampAtLoc(int playerID, string strFactoryUnit, string strDeployUnit, float nStartDelay, float nSpawnInterval, string strTargetLoc, bool bForceArmy, Class cSpawnerClass, float locX, float locZ, string strCampGrouping, float offsetX, float offsetZ, bool bRotate, string strReqQuestVar, int MaintainCount, List<Constraint> factoryConstraints, float minFactoryDistance, float maxFactoryDistance, float nLoopDelay, int nPredefinedArmyID)
 	{
-		float num = 0f;
-		float num2 = 0f;
-		string str = "UtilsCA_CAMPL_";
-		string value = "true";
-		string text = null;
-		int trigger = -1;
-		int num3 = -1;
-		int trigger2 = -1;
-		int num4 = -1;
-		int num5 = nPredefinedArmyID;
-		if (num5 == -1)
+		float spawnX = 0f;
+		float spawnZ = 0f;
+		string prefix = "UtilsCA_CAMPL_";
+		string spawnLoc = null;
+		int loopTrigger = -1;
+		int spawnTrigger = -1;
+		int moveTrigger = -1;
+		int spawnArmy = -1;
+		int deployArmy = nPredefinedArmyID;
+		if (deployArmy == -1)
 		{
-			num5 = RandomMap.CreateArmy(playerID, str + m_CurrentCampIndex + "_ARMY_DEPLOY");
+			deployArmy = RandomMap.CreateArmy(playerID, prefix + m_CurrentCampIndex + "_ARMY_DEPLOY");
 		}
 		if (!string.IsNullOrEmpty(strFactoryUnit))
 		{
-			ObjectDef objectDef = new ObjectDef(str + m_CurrentCampIndex + "_FACTORY");
+			ObjectDef objectDef = new ObjectDef(prefix + m_CurrentCampIndex + "_FACTORY");
 			objectDef.AddItem(strFactoryUnit, 1, 0f);
 			objectDef.SetMinDistance(minFactoryDistance);
 			objectDef.SetMaxDistance(maxFactoryDistance);
@@ -132,44 +130,44 @@ public partial class RMScript : RandomMap
 				}
 			}
 			objectDef.PlaceAtLoc(playerID, locX, locZ, 1);
-			RandomMap.GetUnitPosition(objectDef.GetUnitPlacedOfPlayer(playerID), out num, out num2);
-			text = RandomMap.GetTriggerLocationString(num, num2);
-			num4 = RandomMap.CreateArmy(playerID, str + m_CurrentCampIndex + "_ARMY_SPAWN");
-			RandomMap.AddUnitsToArmy(playerID, num4, objectDef.mID);
+			RandomMap.GetUnitPosition(objectDef.GetUnitPlacedOfPlayer(playerID), out spawnX, out spawnZ);
+			spawnLoc = RandomMap.GetTriggerLocationString(spawnX, spawnZ);
+			spawnArmy = RandomMap.CreateArmy(playerID, prefix + m_CurrentCampIndex + "_ARMY_SPAWN");
+			RandomMap.AddUnitsToArmy(playerID, spawnArmy, objectDef.mID);
 		}
 		else
 		{
 			// Without a factory, locX and locZ are turned from map fractions into meters, and no
-			// factory-distance condition is added because num4 stays -1.
-			num = RandomMap.XFractionToMeters(locX);
-			num2 = RandomMap.ZFractionToMeters(locZ);
-			text = RandomMap.GetTriggerLocationString(num, num2);
+			// factory-distance condition is added because spawnArmy stays -1.
+			spawnX = RandomMap.XFractionToMeters(locX);
+			spawnZ = RandomMap.ZFractionToMeters(locZ);
+			spawnLoc = RandomMap.GetTriggerLocationString(spawnX, spawnZ);
 		}
 		if (!string.IsNullOrEmpty(strCampGrouping))
 		{
-			UtilsAH_AddGrouping(playerID, strCampGrouping, num + offsetX, num2 + offsetZ, str, m_CurrentCampIndex, bRotate);
+			UtilsAH_AddGrouping(playerID, strCampGrouping, spawnX + offsetX, spawnZ + offsetZ, prefix, m_CurrentCampIndex, bRotate);
 		}
 		if (!string.IsNullOrEmpty(strTargetLoc))
 		{
 			if (bForceArmy)
 			{
-				trigger = CreateTrigger(str + m_CurrentCampIndex + "_TRIGGER_LOOP", false, false, true);
+				loopTrigger = CreateTrigger(prefix + m_CurrentCampIndex + "_TRIGGER_LOOP", false, false, true);
 				TriggerCondition_Timer(nLoopDelay);
-				TriggerEffect_ArmyMove(playerID, num5, strTargetLoc, "true");
+				TriggerEffect_ArmyMove(playerID, deployArmy, strTargetLoc, "true");
 			}
-			trigger2 = CreateTrigger(str + m_CurrentCampIndex + "_TRIGGER_MOVE", false, false);
-			TriggerEffect_ArmyMove(playerID, num5, strTargetLoc, "true", trigger);
+			moveTrigger = CreateTrigger(prefix + m_CurrentCampIndex + "_TRIGGER_MOVE", false, false);
+			TriggerEffect_ArmyMove(playerID, deployArmy, strTargetLoc, "true", loopTrigger);
 		}
-		num3 = CreateTrigger(str + m_CurrentCampIndex + "_TRIGGER_SPAWN", true, false, true);
+		spawnTrigger = CreateTrigger(prefix + m_CurrentCampIndex + "_TRIGGER_SPAWN", true, false, true);
 		// Spawn intervals of 5 or less get trigger priority 4.
 		if (nSpawnInterval <= 5f)
 		{
 			RandomMap.SetTriggerPriority(4);
 		}
 		TriggerCondition_Timer(nSpawnInterval);
-		if (num4 > -1)
+		if (spawnArmy > -1)
 		{
-			TriggerCondition_ArmyDistanceToPoint(playerID, num4, text, "<", 10f);
+			TriggerCondition_ArmyDistanceToPoint(playerID, spawnArmy, spawnLoc, "<", 10f);
 		}
 		if (MaintainCount > 0)
 		{
@@ -182,22 +180,22 @@ public partial class RMScript : RandomMap
 		}
 		TriggerCondition_PlayerPopulation(playerID, "<", m_MaxPopAllowed);
 		TriggerCondition_QuestVarCheck("ATTACK_COMPLETE", "==", 0);
-		TriggerEffect_ArmyDeploy(playerID, num5, strDeployUnit, text, 1, value);
-		if (trigger2 > -1)
+		TriggerEffect_ArmyDeploy(playerID, deployArmy, strDeployUnit, spawnLoc, 1, "true");
+		if (moveTrigger > -1)
 		{
-			TriggerEffect_FireEvent(trigger2);
+			TriggerEffect_FireEvent(moveTrigger);
 		}
 		if (nStartDelay > 0f)
 		{
 			// Called before the start trigger exists, so it leaves the spawn trigger inactive
 			// until the start timer fires it after nStartDelay.
 			RandomMap.SetTriggerActive(false);
-			CreateTrigger(str + m_CurrentCampIndex + "_TRIGGER_START", true, false);
+			CreateTrigger(prefix + m_CurrentCampIndex + "_TRIGGER_START", true, false);
 			TriggerCondition_Timer(nStartDelay);
-			TriggerEffect_FireEvent(num3);
+			TriggerEffect_FireEvent(spawnTrigger);
 		}
 		m_CurrentCampIndex++;
-		return num3;
+		return spawnTrigger;
 	}
 
 	public override void Main()
