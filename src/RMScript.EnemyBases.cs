@@ -4,7 +4,7 @@ public partial class RMScript : RandomMap
 	/// <summary>
 	/// Registers every enemy camp for the three computer-controlled bases. Each call pairs one unit
 	/// type with one building, given by its map position and the name of that building's death
-	/// flag. Per the setup described, a camp keeps sending waves until that flag is raised. The
+	/// flag. A camp keeps sending waves until that flag is raised. The
 	/// method only registers camps and has no return value, so the order of the calls matters only
 	/// as far as UtilsCA_MakeCampAtLoc cares about it.
 	/// </summary>
@@ -17,7 +17,7 @@ public partial class RMScript : RandomMap
 		string cStrategicNQ;
 		string cBalanced;
 		// The west base uses cMonumentBias, the north base cStrategicNQ and the east base
-		// cBalanced. This gives each base its own attack bias, as the setup describes.
+		// cBalanced. This gives each base its own attack bias.
 		cMonumentBias = "90,0,398";
 		cStrategicNQ = "429,0,303";
 		cBalanced = "207,0,62";
@@ -31,8 +31,8 @@ public partial class RMScript : RandomMap
 		UtilsCA_MakeCampAtLoc(this.m_WestEnem, (string)null, "Gr_Inf_Spearman", 60f, 21f, cMonumentBias, cSpawnerClass, RandomMap.XMetersToFraction(65f), RandomMap.ZMetersToFraction(339f), "West_Barracks_3_ISDEAD", 5);
 		UtilsCA_MakeCampAtLoc(this.m_WestEnem, (string)null, "Gr_Inf_Spearman", 90f, 25f, cMonumentBias, cSpawnerClass, RandomMap.XMetersToFraction(65f), RandomMap.ZMetersToFraction(348f), "West_Barracks_4_ISDEAD", 7);
 		// Hoplites reuse the four barracks positions and flags of the spearman camps above. The
-		// first float grows for each later barracks here (180, 300, 420, 600), so the later
-		// barracks in this group start higher on that value.
+		// start delay grows for each later barracks here (180, 300, 420, 600), so the later
+		// barracks in this group start later.
 		UtilsCA_MakeCampAtLoc(this.m_WestEnem, (string)null, "Gr_Inf_Hoplite", 180f, 18f, cMonumentBias, cSpawnerClass, RandomMap.XMetersToFraction(48f), RandomMap.ZMetersToFraction(328f), "West_Barracks_1_ISDEAD", 3);
 		UtilsCA_MakeCampAtLoc(this.m_WestEnem, (string)null, "Gr_Inf_Hoplite", 300f, 18f, cMonumentBias, cSpawnerClass, RandomMap.XMetersToFraction(65f), RandomMap.ZMetersToFraction(332f), "West_Barracks_2_ISDEAD", 4);
 		UtilsCA_MakeCampAtLoc(this.m_WestEnem, (string)null, "Gr_Inf_Hoplite", 420f, 33f, cMonumentBias, cSpawnerClass, RandomMap.XMetersToFraction(65f), RandomMap.ZMetersToFraction(339f), "West_Barracks_3_ISDEAD", 5);
@@ -66,8 +66,8 @@ public partial class RMScript : RandomMap
 		UtilsCA_MakeCampAtLoc(this.m_WestEnem, (string)null, "Gr_Cav_Hippikon", 1080f, 25f, cMonumentBias, cSpawnerClass, RandomMap.XMetersToFraction(58f), RandomMap.ZMetersToFraction(433f), "West_Stables_3_ISDEAD", 3);
 		UtilsCA_MakeCampAtLoc(this.m_WestEnem, (string)null, "Gr_Cav_Hippikon", 1320f, 25f, cMonumentBias, cSpawnerClass, RandomMap.XMetersToFraction(58f), RandomMap.ZMetersToFraction(433f), "West_Stables_3_ISDEAD", 5);
 		UtilsCA_MakeCampAtLoc(this.m_WestEnem, (string)null, "Gr_Cav_Hetairoi_R", 1000f, 37f, cMonumentBias, cSpawnerClass, RandomMap.XMetersToFraction(124f), RandomMap.ZMetersToFraction(416f), "West_Fortress_1_ISDEAD", 4);
-		// Siege camps use a far larger second float (230 to 245) than infantry (about 15 to 55),
-		// and their last argument is only 2. Keep this scale if you add siege units, or the siege
+		// Siege camps use a far longer spawn interval (230 to 245) than infantry (about 15 to 55),
+		// and their MaintainCount is only 2. Keep this scale if you add siege units, or the siege
 		// lines will far outweigh the others.
 		UtilsCA_MakeCampAtLoc(this.m_WestEnem, (string)null, "Gr_Sie_BatteringRam", 597f, 230f, cMonumentBias, cSpawnerClass, RandomMap.XMetersToFraction(124f), RandomMap.ZMetersToFraction(416f), "West_Fortress_1_ISDEAD", 2);
 		UtilsCA_MakeCampAtLoc(this.m_WestEnem, (string)null, "Gr_Sie_Helepolis_R", 962f, 241f, cMonumentBias, cSpawnerClass, RandomMap.XMetersToFraction(124f), RandomMap.ZMetersToFraction(416f), "West_Fortress_1_ISDEAD", 2);
@@ -83,9 +83,9 @@ public partial class RMScript : RandomMap
 		UtilsCA_MakeCampAtLoc(this.m_NorthEnem, (string)null, "Ce_Inf_Spearman", 45f, 15f, cStrategicNQ, cSpawnerClass, RandomMap.XMetersToFraction(467f), RandomMap.ZMetersToFraction(426f), "North_Barracks_2_ISDEAD", 4);
 		UtilsCA_MakeCampAtLoc(this.m_NorthEnem, (string)null, "Ce_Inf_Spearman", 90f, 21f, cStrategicNQ, cSpawnerClass, RandomMap.XMetersToFraction(472f), RandomMap.ZMetersToFraction(425f), "North_Barracks_3_ISDEAD", 5);
 		UtilsCA_MakeCampAtLoc(this.m_NorthEnem, (string)null, "Ce_Inf_Spearman", 120f, 53f, cStrategicNQ, cSpawnerClass, RandomMap.XMetersToFraction(475f), RandomMap.ZMetersToFraction(420f), "North_Barracks_4_ISDEAD", 7);
-		// This line shares North_Barracks_1's position, flag and first float (30) with the
-		// spearman camp above. Both camps are therefore registered with the same first value at
-		// the same building.
+		// This line shares North_Barracks_1's position, flag and start delay (30) with the
+		// spearman camp above. Both camps therefore start at the same time at the same
+		// building.
 		UtilsCA_MakeCampAtLoc(this.m_NorthEnem, (string)null, "Ce_Inf_LongSwordsman", 30f, 17f, cStrategicNQ, cSpawnerClass, RandomMap.XMetersToFraction(463f), RandomMap.ZMetersToFraction(420f), "North_Barracks_1_ISDEAD", 3);
 		UtilsCA_MakeCampAtLoc(this.m_NorthEnem, (string)null, "Ce_Inf_LongSwordsman", 240f, 23f, cStrategicNQ, cSpawnerClass, RandomMap.XMetersToFraction(467f), RandomMap.ZMetersToFraction(426f), "North_Barracks_2_ISDEAD", 5);
 		UtilsCA_MakeCampAtLoc(this.m_NorthEnem, (string)null, "Ce_Inf_LongSwordsman", 600f, 33f, cStrategicNQ, cSpawnerClass, RandomMap.XMetersToFraction(472f), RandomMap.ZMetersToFraction(425f), "North_Barracks_3_ISDEAD", 7);
@@ -158,13 +158,13 @@ public partial class RMScript : RandomMap
 		UtilsCA_MakeCampAtLoc(this.m_EastEnem, (string)null, "Gr_Cav_Hippikon", 1080f, 25f, cBalanced, cSpawnerClass, RandomMap.XMetersToFraction(281f), RandomMap.ZMetersToFraction(101f), "East_Stables_3_ISDEAD", 3);
 		UtilsCA_MakeCampAtLoc(this.m_EastEnem, (string)null, "Gr_Cav_Hippikon", 1350f, 25f, cBalanced, cSpawnerClass, RandomMap.XMetersToFraction(281f), RandomMap.ZMetersToFraction(101f), "East_Stables_3_ISDEAD", 5);
 		UtilsCA_MakeCampAtLoc(this.m_EastEnem, (string)null, "Gr_Cav_Hetairoi_R", 1000f, 37f, cBalanced, cSpawnerClass, RandomMap.XMetersToFraction(339f), RandomMap.ZMetersToFraction(123f), "East_Fortress_1_ISDEAD", 3);
-		// East siege uses the same second floats as the west (230, 241, 243) but later first
-		// values (781, 1020, 1505). East fields no palintonon.
+		// East siege uses the same spawn intervals as the west (230, 241, 243) but later start
+		// delays (781, 1020, 1505). East fields no palintonon.
 		UtilsCA_MakeCampAtLoc(this.m_EastEnem, (string)null, "Gr_Sie_BatteringRam", 781f, 230f, cBalanced, cSpawnerClass, RandomMap.XMetersToFraction(339f), RandomMap.ZMetersToFraction(123f), "East_Fortress_1_ISDEAD", 2);
 		UtilsCA_MakeCampAtLoc(this.m_EastEnem, (string)null, "Gr_Sie_Helepolis_R", 1020f, 241f, cBalanced, cSpawnerClass, RandomMap.XMetersToFraction(339f), RandomMap.ZMetersToFraction(123f), "East_Fortress_1_ISDEAD", 2);
 		UtilsCA_MakeCampAtLoc(this.m_EastEnem, (string)null, "Gr_Sie_Ballista", 1505f, 243f, cBalanced, cSpawnerClass, RandomMap.XMetersToFraction(339f), RandomMap.ZMetersToFraction(123f), "East_Fortress_1_ISDEAD", 2);
 		// East_Temple_1 at (331, 45) feeds only priests, mirroring the west temple with the same
-		// floats and the same last values.
+		// start delays, spawn intervals and MaintainCounts.
 		UtilsCA_MakeCampAtLoc(this.m_EastEnem, (string)null, "Gr_Spc_Priest", 600f, 20f, cBalanced, cSpawnerClass, RandomMap.XMetersToFraction(331f), RandomMap.ZMetersToFraction(45f), "East_Temple_1_ISDEAD", 3);
 		UtilsCA_MakeCampAtLoc(this.m_EastEnem, (string)null, "Gr_Spc_Priest", 1080f, 30f, cBalanced, cSpawnerClass, RandomMap.XMetersToFraction(331f), RandomMap.ZMetersToFraction(45f), "East_Temple_1_ISDEAD", 5);
 	}
